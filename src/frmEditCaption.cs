@@ -1,0 +1,413 @@
+namespace SubtitlesOffset
+{
+    using System;
+    using System.Drawing;
+    using System.Windows.Forms;
+    using System.Threading;
+    using Microsoft.VisualBasic;
+    using Microsoft.VisualBasic.CompilerServices;
+    using System.Reflection;
+
+    public partial class frmEditCaption
+    {
+        public frmEditCaption()
+        {
+            delayedDisableUI = new System.Threading.Timer(OnDelayedDisableUI, null, -1, -1);
+            mode = Modes.SetEnd;
+            InitializeComponent();
+        }
+
+        public void LoadCaption(Caption c)
+        {
+            selectedCaption = c;
+            if (selectedCaption is null)
+                delayedDisableUI.Change(500, -1);
+            else
+            {
+                delayedDisableUI.Change(-1, -1);
+                Enabled = true;
+                UpdateUI();
+            }
+        }
+
+        private void UpdateUI()
+        {
+            Caption c;
+            TimeSpan ts;
+
+            if (selectedCaption is null)
+                return;
+            ignoreChangeEvents = true;
+            c = selectedCaption;
+            nudHourStart.Text = Conversions.ToString(c.FromTimeOffsetted.Hours);
+            nudMinuteStart.Text = Conversions.ToString(c.FromTimeOffsetted.Minutes);
+            nudSecondStart.Text = Conversions.ToString(c.FromTimeOffsetted.Seconds);
+            nudMilliSecondStart.Text = Conversions.ToString(c.FromTimeOffsetted.Milliseconds);
+            switch (mode)
+            {
+                case Modes.SetEnd:
+                    {
+                        nudHourEnd.Text = Conversions.ToString(c.ToTimeOffsetted.Hours);
+                        nudMinuteEnd.Text = Conversions.ToString(c.ToTimeOffsetted.Minutes);
+                        nudSecondEnd.Text = Conversions.ToString(c.ToTimeOffsetted.Seconds);
+                        nudMilliSecondEnd.Text = Conversions.ToString(c.ToTimeOffsetted.Milliseconds);
+                        break;
+                    }
+
+                case Modes.SetLength:
+                    {
+                        ts = c.ToTimeOffsetted - c.FromTimeOffsetted;
+                        nudHourEnd.Text = Conversions.ToString(ts.Hours);
+                        nudMinuteEnd.Text = Conversions.ToString(ts.Minutes);
+                        nudSecondEnd.Text = Conversions.ToString(ts.Seconds);
+                        nudMilliSecondEnd.Text = Conversions.ToString(ts.Milliseconds);
+                        break;
+                    }
+            }
+
+            txtText.Text = c.TextOffsetted;
+            c = null;
+            ignoreChangeEvents = false;
+        }
+
+        private void Time_ValueChanged(object sender, EventArgs e)
+        {
+            if (ignoreChangeEvents)
+                return;
+            if (nudMilliSecondEnd.Value == 1000M)
+            {
+                ignoreChangeEvents = true;
+                nudMilliSecondEnd.Value = 0M;
+                ignoreChangeEvents = false;
+                nudSecondEnd.Value += 1M;
+            }
+            else if (nudMilliSecondEnd.Value == -1M)
+            {
+                ignoreChangeEvents = true;
+                nudMilliSecondEnd.Value = 999;
+                ignoreChangeEvents = false;
+                nudSecondEnd.Value -= 1M;
+            }
+            else if (nudSecondEnd.Value == 60M)
+            {
+                ignoreChangeEvents = true;
+                nudSecondEnd.Value = 0M;
+                ignoreChangeEvents = false;
+                nudMinuteEnd.Value += 1M;
+            }
+            else if (nudSecondEnd.Value == -1M)
+            {
+                ignoreChangeEvents = true;
+                nudSecondEnd.Value = 59;
+                ignoreChangeEvents = false;
+                nudMinuteEnd.Value -= 1M;
+            }
+            else if (nudMinuteEnd.Value == 60M)
+            {
+                ignoreChangeEvents = true;
+                nudMinuteEnd.Value = 0M;
+                ignoreChangeEvents = false;
+                if (nudHourEnd.Value < 99M)
+                    nudHourEnd.Value += 1M;
+            }
+            else if (nudMinuteEnd.Value == -1M)
+            {
+                ignoreChangeEvents = true;
+                nudMinuteEnd.Value = 59;
+                ignoreChangeEvents = false;
+                if (nudHourEnd.Value > 0M)
+                    nudHourEnd.Value -= 1M;
+            }
+            else if (nudMilliSecondStart.Value == 1000M)
+            {
+                ignoreChangeEvents = true;
+                nudMilliSecondStart.Value = 0M;
+                ignoreChangeEvents = false;
+                nudSecondStart.Value += 1M;
+            }
+            else if (nudMilliSecondStart.Value == -1M)
+            {
+                ignoreChangeEvents = true;
+                nudMilliSecondStart.Value = 999;
+                ignoreChangeEvents = false;
+                nudSecondStart.Value -= 1M;
+            }
+            else if (nudSecondStart.Value == 60M)
+            {
+                ignoreChangeEvents = true;
+                nudSecondStart.Value = 0M;
+                ignoreChangeEvents = false;
+                nudMinuteStart.Value += 1M;
+            }
+            else if (nudSecondStart.Value == -1M)
+            {
+                ignoreChangeEvents = true;
+                nudSecondStart.Value = 59;
+                ignoreChangeEvents = false;
+                nudMinuteStart.Value -= 1M;
+            }
+            else if (nudMinuteStart.Value == 60M)
+            {
+                ignoreChangeEvents = true;
+                nudMinuteStart.Value = 0M;
+                ignoreChangeEvents = false;
+                if (nudHourStart.Value < 99M)
+                    nudHourStart.Value += 1M;
+            }
+            else if (nudMinuteStart.Value == -1M)
+            {
+                ignoreChangeEvents = true;
+                nudMinuteStart.Value = 59;
+                ignoreChangeEvents = false;
+                if (nudHourStart.Value > 0M)
+                    nudHourStart.Value -= 1M;
+            }
+            else
+                UpdateCaption();
+        }
+
+
+        private void txtText_TextChanged(object sender, EventArgs e)
+        {
+            UpdateCaption();
+        }
+
+        private void UpdateCaption()
+        {
+            frmMain mainForm;
+
+            if (ignoreChangeEvents)
+                return;
+            if (selectedCaption is object)
+            {
+                selectedCaption.FromTimeOffsetted = StartToTimeSpan();
+                switch (mode)
+                {
+                    case Modes.SetEnd:
+                        {
+                            selectedCaption.ToTimeOffsetted = EndToTimeSpan();
+                            break;
+                        }
+
+                    case Modes.SetLength:
+                        {
+                            selectedCaption.ToTimeOffsetted = StartToTimeSpan() + EndToTimeSpan();
+                            break;
+                        }
+                }
+
+                selectedCaption.TextOffsetted = txtText.Text;
+                mainForm = (frmMain)Owner;
+                mainForm.UpdateListViewCaption(My.MyProject.Forms.frmMain.lvOffsetted, selectedCaption, false, true);
+                mainForm.SaveOffsettedSubtitles(false);
+                mainForm = null;
+            }
+        }
+
+        private Modes mode;
+
+        private enum Modes
+        {
+            SetEnd,
+            SetLength
+        }
+
+        private void rbEnd_CheckedChanged(object sender, EventArgs e)
+        {
+            mode = Modes.SetEnd;
+            UpdateUI();
+        }
+
+        private void rbLength_CheckedChanged(object sender, EventArgs e)
+        {
+            mode = Modes.SetLength;
+            UpdateUI();
+        }
+
+        private TimeSpan StartToTimeSpan()
+        {
+            var ts = new TimeSpan(0, Convert.ToInt32(nudHourStart.Value), Convert.ToInt32(nudMinuteStart.Value), Convert.ToInt32(nudSecondStart.Value), Convert.ToInt32(nudMilliSecondStart.Value));
+            return ts;
+        }
+
+        private TimeSpan EndToTimeSpan()
+        {
+            var ts = new TimeSpan(0, Convert.ToInt32(nudHourEnd.Value), Convert.ToInt32(nudMinuteEnd.Value), Convert.ToInt32(nudSecondEnd.Value), Convert.ToInt32(nudMilliSecondEnd.Value));
+            return ts;
+        }
+
+        private void btnBold_Click(object sender, EventArgs e)
+        {
+            ToggleTag("<b>", "</b>");
+        }
+
+        private void btnItalic_Click(object sender, EventArgs e)
+        {
+            ToggleTag("<i>", "</i>");
+        }
+
+        private void txtText_Click(object sender, EventArgs e)
+        {
+            string s;
+            int[] currentRange;
+            int b, g, r;
+            string c;
+
+            try
+            {
+                // get inner text
+                currentRange = GetInnerText("<font color", "</font>");
+                s = txtText.Text.Substring(currentRange[0], currentRange[1] - currentRange[0]);
+                if (s.StartsWith("<font color") & s.EndsWith("</font>"))
+                {
+                    // color code
+                    c = s.Split('#')[1].Split('"')[0];
+                    r = int.Parse(c.Substring(0, 2), System.Globalization.NumberStyles.HexNumber);
+                    g = int.Parse(c.Substring(2, 2), System.Globalization.NumberStyles.HexNumber);
+                    b = int.Parse(c.Substring(4, 2), System.Globalization.NumberStyles.HexNumber);
+                    btnColor.BackColor = Color.FromArgb(r, g, b);
+                }
+                else
+                    btnColor.BackColor = Color.White;
+            }
+            catch (Exception ex)
+            {
+                Interaction.MsgBox(ex.Message, MsgBoxStyle.Critical);
+            }
+        }
+
+        private void ToggleTag(string openingTag, string closingTag)
+        {
+            string s;
+            int[] currentRange;
+
+            try
+            {
+                // get inner text
+                currentRange = GetInnerText(openingTag, closingTag);
+                s = txtText.Text.Substring(currentRange[0], currentRange[1] - currentRange[0]);
+                // toggle tag
+                if (s.StartsWith(openingTag) & s.EndsWith(closingTag))
+                    // remove tag
+                    txtText.Text = txtText.Text.Substring(0, currentRange[0]) + s.Substring(openingTag.Length, s.Length - openingTag.Length - closingTag.Length) + txtText.Text.Substring(currentRange[1]);
+                else
+                    // add tag
+                    txtText.Text = txtText.Text.Substring(0, currentRange[0]) + openingTag + s + closingTag + txtText.Text.Substring(currentRange[1]);
+            }
+            catch (Exception ex)
+            {
+                Interaction.MsgBox(ex.Message, MsgBoxStyle.Critical);
+            }
+        }
+
+        private int[] GetInnerText(string openingTag, string closingTag)
+        {
+            int closingTagStart, closingTagEnd, openingTagStart;
+            bool found;
+
+            // check if there is a selection
+            if (txtText.SelectedText != "")
+                return new[] { txtText.SelectionStart, txtText.SelectionStart + txtText.SelectionLength };
+            if (openingTag.Contains(" "))
+                // remove attributes from opening tag
+                openingTag = openingTag.Split(' ')[0];
+            // check if whole text is selected
+            if (txtText.SelectionStart == 0 | txtText.SelectionStart == txtText.TextLength - 1)
+                return new[] { 0, txtText.TextLength };
+            // look for opening tag    
+            found = false;
+            for (closingTagStart = txtText.SelectionStart; closingTagStart >= 0; closingTagStart += -1)
+            {
+                if (closingTagStart != txtText.TextLength)
+                {
+                    if (Conversions.ToString(txtText.Text[closingTagStart]) == ">")
+                    {
+                        while (true)
+                        {
+                            openingTagStart = FindChar('<', closingTagStart, -1);
+                            if (openingTagStart == closingTagStart)
+                                break;
+                            closingTagStart = openingTagStart;
+                            if (txtText.Text.Substring(closingTagStart, openingTag.Length) == openingTag)
+                            {
+                                closingTagStart += -1;
+                                found = true;
+                                break;
+                            }
+                        }
+
+                        if (found)
+                            break;
+                    }
+                }
+            }
+
+            closingTagStart += 1;
+            // look for closing tag
+            found = false;
+            for (closingTagEnd = txtText.SelectionStart; closingTagEnd <= txtText.TextLength - 1; closingTagEnd += 1)
+            {
+                if (Conversions.ToString(txtText.Text[closingTagEnd]) == "<")
+                {
+                    while (true)
+                    {
+                        openingTagStart = FindChar('>', closingTagEnd, 1);
+                        if (openingTagStart == closingTagEnd)
+                            break;
+                        closingTagEnd = openingTagStart;
+                        if (txtText.Text.Substring(closingTagEnd - closingTag.Length + 1, closingTag.Length) == closingTag)
+                        {
+                            closingTagEnd += 1;
+                            found = true;
+                            break;
+                        }
+                    }
+
+                    if (found)
+                        break;
+                }
+            }
+
+            return new[] { closingTagStart, closingTagEnd };
+        }
+
+        private int FindChar(char c, int position, int direction)
+        {
+            // look for char
+            while (txtText.Text[position] != c & position != 0 & position != txtText.TextLength - 1)
+                position += direction;
+            return position;
+        }
+
+        private void btnColor_Click(object sender, EventArgs e)
+        {
+            using (var colorDialog = new ColorDialog())
+            {
+                colorDialog.Color = btnColor.BackColor;
+                if (colorDialog.ShowDialog() == DialogResult.OK)
+                {
+                    btnColor.BackColor = colorDialog.Color;
+                    ToggleTag(string.Format("<font color=\"#{0}{1}{2}\">", colorDialog.Color.R.ToString("X").PadLeft(2, '0'), colorDialog.Color.G.ToString("X").PadLeft(2, '0'), colorDialog.Color.B.ToString("X").PadLeft(2, '0')), "</font>");
+                }
+            }
+        }
+
+        private Caption selectedCaption;
+        private System.Threading.Timer delayedDisableUI;
+        private bool ignoreChangeEvents;
+        private void OnDelayedDisableUI(object state)
+        {
+            new MethodInvoker(InvokeDisableUI).Invoke();
+        }
+
+        private void InvokeDisableUI()
+        {
+            Invoke(new MethodInvoker(DisableUI));
+        }
+
+        private void DisableUI()
+        {
+            Enabled = false;
+        }
+    }
+}
