@@ -39,28 +39,28 @@ namespace SubtitlesOffset
                 return;
             ignoreChangeEvents = true;
             c = selectedCaption;
-            nudHourStart.Text = Conversions.ToString(c.FromTimeOffsetted.Hours);
-            nudMinuteStart.Text = Conversions.ToString(c.FromTimeOffsetted.Minutes);
-            nudSecondStart.Text = Conversions.ToString(c.FromTimeOffsetted.Seconds);
-            nudMilliSecondStart.Text = Conversions.ToString(c.FromTimeOffsetted.Milliseconds);
+            nudHourStart.Value = c.FromTimeOffsetted.Hours;
+            nudMinuteStart.Value = c.FromTimeOffsetted.Minutes;
+            nudSecondStart.Value = c.FromTimeOffsetted.Seconds;
+            nudMilliSecondStart.Value = c.FromTimeOffsetted.Milliseconds;
             switch (mode)
             {
                 case Modes.SetEnd:
                     {
-                        nudHourEnd.Text = Conversions.ToString(c.ToTimeOffsetted.Hours);
-                        nudMinuteEnd.Text = Conversions.ToString(c.ToTimeOffsetted.Minutes);
-                        nudSecondEnd.Text = Conversions.ToString(c.ToTimeOffsetted.Seconds);
-                        nudMilliSecondEnd.Text = Conversions.ToString(c.ToTimeOffsetted.Milliseconds);
+                        nudHourEnd.Value = c.ToTimeOffsetted.Hours;
+                        nudMinuteEnd.Value = c.ToTimeOffsetted.Minutes;
+                        nudSecondEnd.Value = c.ToTimeOffsetted.Seconds;
+                        nudMilliSecondEnd.Value = c.ToTimeOffsetted.Milliseconds;
                         break;
                     }
 
                 case Modes.SetLength:
                     {
                         ts = c.ToTimeOffsetted - c.FromTimeOffsetted;
-                        nudHourEnd.Text = Conversions.ToString(ts.Hours);
-                        nudMinuteEnd.Text = Conversions.ToString(ts.Minutes);
-                        nudSecondEnd.Text = Conversions.ToString(ts.Seconds);
-                        nudMilliSecondEnd.Text = Conversions.ToString(ts.Milliseconds);
+                        nudHourEnd.Value = ts.Hours;
+                        nudMinuteEnd.Value = ts.Minutes;
+                        nudSecondEnd.Value = ts.Seconds;
+                        nudMilliSecondEnd.Value = ts.Milliseconds;
                         break;
                     }
             }
