@@ -328,7 +328,7 @@ namespace SubtitlesOffset
                             if (openingTagStart == closingTagStart)
                                 break;
                             closingTagStart = openingTagStart;
-                            if (txtText.Text.Substring(closingTagStart, openingTag.Length) == openingTag)
+                            if (txtText.Text.Substring(closingTagStart).StartsWith(openingTag, StringComparison.Ordinal))
                             {
                                 closingTagStart += -1;
                                 found = true;
@@ -355,7 +355,7 @@ namespace SubtitlesOffset
                         if (openingTagStart == closingTagEnd)
                             break;
                         closingTagEnd = openingTagStart;
-                        if (txtText.Text.Substring(closingTagEnd - closingTag.Length + 1, closingTag.Length) == closingTag)
+                        if (txtText.Text.Substring(0, closingTagEnd + 1).EndsWith(closingTag, StringComparison.Ordinal))
                         {
                             closingTagEnd += 1;
                             found = true;

@@ -168,6 +168,20 @@ namespace SubtitlesOffset.Tests
         }
 
         [Fact]
+        public void TagSearchSkipsShorterTagsAtEitherEndOfTheText()
+        {
+            MethodInfo getInnerText = typeof(frmEditCaption).GetMethod("GetInnerText", BindingFlags.NonPublic | BindingFlags.Instance);
+            Select(0);
+            editor.txtText.Text = "x<i>y</i>z";
+            editor.txtText.Select(1, 0);
+            Assert.Equal(new[] { 0, 10 }, (int[])getInnerText.Invoke(editor, new object[] { "<font color", "</font>" }));
+
+            editor.txtText.Text = "Hi <i>!";
+            editor.txtText.Select(7, 0);
+            Assert.Equal(new[] { 0, 7 }, (int[])getInnerText.Invoke(editor, new object[] { "<font color", "</font>" }));
+        }
+
+        [Fact]
         public void SavedSubRipOpensAgainToTheSameCaptions()
         {
             string saved = Path.Combine(folder, "out.srt");
