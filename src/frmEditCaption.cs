@@ -57,10 +57,10 @@ namespace SubtitlesOffset
                 case Modes.SetLength:
                     {
                         ts = c.ToTimeOffsetted - c.FromTimeOffsetted;
-                        nudHourEnd.Value = ts.Hours;
-                        nudMinuteEnd.Value = ts.Minutes;
-                        nudSecondEnd.Value = ts.Seconds;
-                        nudMilliSecondEnd.Value = ts.Milliseconds;
+                        nudHourEnd.Value = Math.Max(ts.Hours, nudHourEnd.Minimum);
+                        nudMinuteEnd.Value = Math.Max(ts.Minutes, nudMinuteEnd.Minimum);
+                        nudSecondEnd.Value = Math.Max(ts.Seconds, nudSecondEnd.Minimum);
+                        nudMilliSecondEnd.Value = Math.Max(ts.Milliseconds, nudMilliSecondEnd.Minimum);
                         break;
                     }
             }

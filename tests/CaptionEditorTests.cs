@@ -116,6 +116,11 @@ namespace SubtitlesOffset.Tests
             Assert.Equal("00:59:58.900 --> 01:00:03.100", Times(c));
             editor.rbLength.Checked = true;
             Assert.Equal(new decimal[] { 0, 0, 4, 200 }, Values(editor.nudHourEnd, editor.nudMinuteEnd, editor.nudSecondEnd, editor.nudMilliSecondEnd));
+
+            editor.rbEnd.Checked = true;
+            editor.nudHourEnd.Value = 0;
+            editor.rbLength.Checked = true;
+            Assert.Equal(new decimal[] { 0, -1, -1, -1 }, Values(editor.nudHourEnd, editor.nudMinuteEnd, editor.nudSecondEnd, editor.nudMilliSecondEnd));
         }
 
         [Fact]
