@@ -5,8 +5,6 @@ namespace SubtitlesOffset
     using System.Windows.Forms;
     using System.Threading;
     using Microsoft.VisualBasic;
-    using Microsoft.VisualBasic.CompilerServices;
-    using System.Reflection;
 
     public partial class frmEditCaption
     {
@@ -258,7 +256,7 @@ namespace SubtitlesOffset
                 // get inner text
                 currentRange = GetInnerText("<font color", "</font>");
                 s = txtText.Text.Substring(currentRange[0], currentRange[1] - currentRange[0]);
-                if (s.StartsWith("<font color") & s.EndsWith("</font>"))
+                if (s.StartsWith("<font color") && s.EndsWith("</font>"))
                 {
                     // color code
                     c = s.Split('#')[1].Split('"')[0];
@@ -287,7 +285,7 @@ namespace SubtitlesOffset
                 currentRange = GetInnerText(openingTag, closingTag);
                 s = txtText.Text.Substring(currentRange[0], currentRange[1] - currentRange[0]);
                 // toggle tag
-                if (s.StartsWith(openingTag) & s.EndsWith(closingTag))
+                if (s.StartsWith(openingTag) && s.EndsWith(closingTag))
                     // remove tag
                     txtText.Text = txtText.Text.Substring(0, currentRange[0]) + s.Substring(openingTag.Length, s.Length - openingTag.Length - closingTag.Length) + txtText.Text.Substring(currentRange[1]);
                 else
@@ -312,15 +310,15 @@ namespace SubtitlesOffset
                 // remove attributes from opening tag
                 openingTag = openingTag.Split(' ')[0];
             // check if whole text is selected
-            if (txtText.SelectionStart == 0 | txtText.SelectionStart == txtText.TextLength - 1)
+            if (txtText.SelectionStart == 0 || txtText.SelectionStart == txtText.TextLength - 1)
                 return new[] { 0, txtText.TextLength };
             // look for opening tag    
             found = false;
-            for (closingTagStart = txtText.SelectionStart; closingTagStart >= 0; closingTagStart += -1)
+            for (closingTagStart = txtText.SelectionStart; closingTagStart >= 0; closingTagStart -= 1)
             {
                 if (closingTagStart != txtText.TextLength)
                 {
-                    if (Conversions.ToString(txtText.Text[closingTagStart]) == ">")
+                    if (txtText.Text[closingTagStart] == '>')
                     {
                         while (true)
                         {
@@ -330,7 +328,7 @@ namespace SubtitlesOffset
                             closingTagStart = openingTagStart;
                             if (txtText.Text.Substring(closingTagStart).StartsWith(openingTag, StringComparison.Ordinal))
                             {
-                                closingTagStart += -1;
+                                closingTagStart -= 1;
                                 found = true;
                                 break;
                             }
@@ -347,7 +345,7 @@ namespace SubtitlesOffset
             found = false;
             for (closingTagEnd = txtText.SelectionStart; closingTagEnd <= txtText.TextLength - 1; closingTagEnd += 1)
             {
-                if (Conversions.ToString(txtText.Text[closingTagEnd]) == "<")
+                if (txtText.Text[closingTagEnd] == '<')
                 {
                     while (true)
                     {
@@ -374,7 +372,7 @@ namespace SubtitlesOffset
         private int FindChar(char c, int position, int direction)
         {
             // look for char
-            while (txtText.Text[position] != c & position != 0 & position != txtText.TextLength - 1)
+            while (txtText.Text[position] != c && position != 0 && position != txtText.TextLength - 1)
                 position += direction;
             return position;
         }
