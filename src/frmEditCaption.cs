@@ -64,7 +64,6 @@ namespace SubtitlesOffset
             }
 
             txtText.Text = c.TextOffsetted;
-            c = null;
             ignoreChangeEvents = false;
         }
 
@@ -198,7 +197,6 @@ namespace SubtitlesOffset
                 mainForm = (frmMain)Owner;
                 mainForm.UpdateListViewCaption(My.MyProject.Forms.frmMain.lvOffsetted, selectedCaption, false, true);
                 mainForm.SaveOffsettedSubtitles(false);
-                mainForm = null;
             }
         }
 
@@ -224,14 +222,12 @@ namespace SubtitlesOffset
 
         private TimeSpan StartToTimeSpan()
         {
-            var ts = new TimeSpan(0, Convert.ToInt32(nudHourStart.Value), Convert.ToInt32(nudMinuteStart.Value), Convert.ToInt32(nudSecondStart.Value), Convert.ToInt32(nudMilliSecondStart.Value));
-            return ts;
+            return new TimeSpan(0, Convert.ToInt32(nudHourStart.Value), Convert.ToInt32(nudMinuteStart.Value), Convert.ToInt32(nudSecondStart.Value), Convert.ToInt32(nudMilliSecondStart.Value));
         }
 
         private TimeSpan EndToTimeSpan()
         {
-            var ts = new TimeSpan(0, Convert.ToInt32(nudHourEnd.Value), Convert.ToInt32(nudMinuteEnd.Value), Convert.ToInt32(nudSecondEnd.Value), Convert.ToInt32(nudMilliSecondEnd.Value));
-            return ts;
+            return new TimeSpan(0, Convert.ToInt32(nudHourEnd.Value), Convert.ToInt32(nudMinuteEnd.Value), Convert.ToInt32(nudSecondEnd.Value), Convert.ToInt32(nudMilliSecondEnd.Value));
         }
 
         private void btnBold_Click(object sender, EventArgs e)
@@ -395,7 +391,7 @@ namespace SubtitlesOffset
         private bool ignoreChangeEvents;
         private void OnDelayedDisableUI(object state)
         {
-            new MethodInvoker(InvokeDisableUI).Invoke();
+            InvokeDisableUI();
         }
 
         private void InvokeDisableUI()
