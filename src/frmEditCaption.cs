@@ -10,7 +10,7 @@ namespace SubtitlesOffset
     {
         public frmEditCaption()
         {
-            delayedDisableUI = new System.Threading.Timer(OnDelayedDisableUI, null, -1, -1);
+            delayedDisableUI = new System.Threading.Timer(OnDelayedDisableUI, null, Timeout.Infinite, Timeout.Infinite);
             mode = Modes.SetEnd;
             InitializeComponent();
         }
@@ -19,10 +19,10 @@ namespace SubtitlesOffset
         {
             selectedCaption = c;
             if (selectedCaption is null)
-                delayedDisableUI.Change(500, -1);
+                delayedDisableUI.Change(500, Timeout.Infinite);
             else
             {
-                delayedDisableUI.Change(-1, -1);
+                delayedDisableUI.Change(Timeout.Infinite, Timeout.Infinite);
                 Enabled = true;
                 UpdateUI();
             }
