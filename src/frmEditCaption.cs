@@ -296,7 +296,7 @@ namespace SubtitlesOffset
 
         private int[] GetInnerText(string openingTag, string closingTag)
         {
-            int closingTagStart, closingTagEnd, openingTagStart;
+            int rangeStart, rangeEnd, bracketPosition;
             bool found;
 
             // check if there is a selection
@@ -310,21 +310,21 @@ namespace SubtitlesOffset
                 return new[] { 0, txtText.TextLength };
             // look for opening tag    
             found = false;
-            for (closingTagStart = txtText.SelectionStart; closingTagStart >= 0; closingTagStart -= 1)
+            for (rangeStart = txtText.SelectionStart; rangeStart >= 0; rangeStart -= 1)
             {
-                if (closingTagStart != txtText.TextLength)
+                if (rangeStart != txtText.TextLength)
                 {
-                    if (txtText.Text[closingTagStart] == '>')
+                    if (txtText.Text[rangeStart] == '>')
                     {
                         while (true)
                         {
-                            openingTagStart = FindChar('<', closingTagStart, -1);
-                            if (openingTagStart == closingTagStart)
+                            bracketPosition = FindChar('<', rangeStart, -1);
+                            if (bracketPosition == rangeStart)
                                 break;
-                            closingTagStart = openingTagStart;
-                            if (txtText.Text.Substring(closingTagStart).StartsWith(openingTag, StringComparison.Ordinal))
+                            rangeStart = bracketPosition;
+                            if (txtText.Text.Substring(rangeStart).StartsWith(openingTag, StringComparison.Ordinal))
                             {
-                                closingTagStart -= 1;
+                                rangeStart -= 1;
                                 found = true;
                                 break;
                             }
@@ -336,22 +336,22 @@ namespace SubtitlesOffset
                 }
             }
 
-            closingTagStart += 1;
+            rangeStart += 1;
             // look for closing tag
             found = false;
-            for (closingTagEnd = txtText.SelectionStart; closingTagEnd <= txtText.TextLength - 1; closingTagEnd += 1)
+            for (rangeEnd = txtText.SelectionStart; rangeEnd <= txtText.TextLength - 1; rangeEnd += 1)
             {
-                if (txtText.Text[closingTagEnd] == '<')
+                if (txtText.Text[rangeEnd] == '<')
                 {
                     while (true)
                     {
-                        openingTagStart = FindChar('>', closingTagEnd, 1);
-                        if (openingTagStart == closingTagEnd)
+                        bracketPosition = FindChar('>', rangeEnd, 1);
+                        if (bracketPosition == rangeEnd)
                             break;
-                        closingTagEnd = openingTagStart;
-                        if (txtText.Text.Substring(0, closingTagEnd + 1).EndsWith(closingTag, StringComparison.Ordinal))
+                        rangeEnd = bracketPosition;
+                        if (txtText.Text.Substring(0, rangeEnd + 1).EndsWith(closingTag, StringComparison.Ordinal))
                         {
-                            closingTagEnd += 1;
+                            rangeEnd += 1;
                             found = true;
                             break;
                         }
@@ -362,7 +362,7 @@ namespace SubtitlesOffset
                 }
             }
 
-            return new[] { closingTagStart, closingTagEnd };
+            return new[] { rangeStart, rangeEnd };
         }
 
         private int FindChar(char c, int position, int direction)
